@@ -5,7 +5,7 @@ namespace AlveRa.Models
     /// <summary>
     /// One emergency room consultation line, keyed by its diagnosis code and holding a count.
     /// </summary>
-    public class HospOptDischargesER
+    public partial class HospOptDischargesER
     {
         /// <summary>
         /// The element is still named "insert" despite the lowercase property name.

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Emergency visit totals for the year, split by adult, pediatric and transfers from another
     /// facility.
     /// </summary>
-    public class HospOptDischargesEV
+    public partial class HospOptDischargesEV
     {
         [XmlElement("insert")]
         public string insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Discharges for one diagnosis, broken down by sex and five-year age band. It has the same
     /// element layout as the mortality record, so any change to the bands should be made in both.
     /// </summary>
-    public class HospOptDischargesMorbidity
+    public partial class HospOptDischargesMorbidity
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Delivery counts for the year. Each kind is a separate string, and no total across them is
     /// sent or computed here.
     /// </summary>
-    public class HospOptDischargesNumberDeliveries
+    public partial class HospOptDischargesNumberDeliveries
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -5,7 +5,7 @@ namespace AlveRa.Models
     /// <summary>
     /// One outpatient consultation line, keyed by its diagnosis code and holding a count.
     /// </summary>
-    public class HospOptDischargesOPD
+    public partial class HospOptDischargesOPD
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Outpatient visit totals split in several ways. Each split is meant to cover the same visits,
     /// but nothing here checks that they agree.
     /// </summary>
-    public class HospOptDischargesOPV
+    public partial class HospOptDischargesOPV
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

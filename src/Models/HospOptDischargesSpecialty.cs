@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Discharges for one listed type of service. It has the same fields as the record for other
     /// services, except that the type here is a fixed service rather than free text.
     /// </summary>
-    public class HospOptDischargesSpecialty
+    public partial class HospOptDischargesSpecialty
     {
         [XmlElement("insert")]
         public string insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Discharges for a service not in the fixed list, named in free text. The fields after it
     /// mirror the specialty record, so both should change together.
     /// </summary>
-    public class HospOptDischargesSpecialtyOthers
+    public partial class HospOptDischargesSpecialtyOthers
     {
         /// <summary>
         /// The element is still named "insert" despite the lowercase property name.

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Yearly death counts for the hospital. Totals and rates are supplied, not derived, so they
     /// must already agree when they are set.
     /// </summary>
-    public class HospitalOperationsDeaths
+    public partial class HospitalOperationsDeaths
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Healthcare-associated infection figures. Each result is sent next to its own numerator and
     /// denominator, and none is computed here.
     /// </summary>
-    public class HospitalOperationsHAI
+    public partial class HospitalOperationsHAI
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// One major operation and how many were done. It has the same shape as the minor operation
     /// record but a separate type, so each list serializes on its own.
     /// </summary>
-    public class HospitalOperationsMajorOpt
+    public partial class HospitalOperationsMajorOpt
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

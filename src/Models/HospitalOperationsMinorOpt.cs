@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// One minor operation and its count. It mirrors the major operation record field for field, so
     /// a change to one usually belongs in the other.
     /// </summary>
-    public class HospitalOperationsMinorOpt
+    public partial class HospitalOperationsMinorOpt
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

@@ -6,7 +6,7 @@ namespace AlveRa.Models
     /// Deaths for one diagnosis, broken down by sex and five-year age band. It has the same layout
     /// as the morbidity record, and the serializer writes the bands in the order declared here.
     /// </summary>
-    public class HospitalOperationsMortalityDeaths
+    public partial class HospitalOperationsMortalityDeaths
     {
         [XmlElement("insert")]
         public string Insert { get; set; }

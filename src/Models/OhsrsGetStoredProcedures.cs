@@ -5,75 +5,41 @@ namespace AlveRa.Models
     /// <summary>
     /// One row per major specialty: discharged patients and patient days for the reporting year.
     /// </summary>
-    public class HospOptDischargesSpecialty {
-        /// <summary>
-        /// Every row type repeats insert, record and hfhudcode. The attribute string, not the C#
-        /// casing, fixes the element name.
-        /// </summary>
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesSpecialty {
         [XmlElement("majorspecialty")]
         public string Majorspecialty { get; set; }
         [XmlElement("totaldischarged")]
         public string TotalDischarged { get; set; }
         [XmlElement("totalpatientdays")]
         public string TotalPatientDays { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// Discharges grouped by an "others" discharge type rather than by specialty.
     /// </summary>
-    public class HospOptDischargesSpecialtyOthers {
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesSpecialtyOthers {
         [XmlElement("othersdischargetype")]
         public string OthersDischargeType { get; set; }
         [XmlElement("totaldischargedandtransfers")]
         public string TotalDischargedAndTransfers { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// One row per morbidity within a group, with its count.
     /// </summary>
-    public class HospOptDischargesMorbidity {
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesMorbidity {
         [XmlElement("morbiditygroup")]
         public string MorbidityGroup { get; set; }
         [XmlElement("morbidity")]
         public string Morbidity { get; set; }
         [XmlElement("number")]
         public string Number { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// Births split by sex and outcome, plus an estimated live-birth figure.
     /// </summary>
-    public class HospOptDischargesNumberDeliveries {
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesNumberDeliveries {
         [XmlElement("malestillbirth")]
         public string MaleStillBirth { get; set; }
         [XmlElement("femalestillbirth")]
@@ -88,21 +54,13 @@ namespace AlveRa.Models
         /// </summary>
         [XmlElement("estimatedlivebirths")]
         public string EstimatedLiveBirths { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
 
     /// <summary>
     /// Outpatient visit totals by age band. Band limits appear only in the element names, for
     /// example 6_11 and 60up.
     /// </summary>
-    public class HospOptDischargesOPV {
-        [XmlElement("insert")]
-        public string Insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesOPV {
         /// <summary>
         /// The underscore is part of the element name and must appear in the XML exactly as
         /// written.
@@ -129,94 +87,56 @@ namespace AlveRa.Models
         public string TotalNewOld { get; set; }
         [XmlElement("grandtotal")]
         public string GrandTotal { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }  
     
     /// <summary>
     /// Outpatient department counts, one row per OPD item within a group.
     /// </summary>
-    public class HospOptDischargesOPD {
-        [XmlElement("insert")]
-        public string Insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesOPD {
         [XmlElement("opdgroup")]
         public string OpdGroup { get; set; }
         [XmlElement("opd")]
         public string Opd { get; set; }
-        [XmlElement("number")]
-        public string Number { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// Emergency-room dispositions, one row per disposition within a group.
     /// </summary>
-    public class HospOptDischargesER {
-        [XmlElement("insert")]
-        public string Insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesER {
         [XmlElement("erdispositiongroup")]
         public string ErDispositionGroup { get; set; }
         [XmlElement("erdisposition")]
         public string ErDisposition { get; set; }
-        [XmlElement("number")]
-        public string Number { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// One circumstance type with its count of patient victims.
     /// </summary>
-    public class HospOptDischargesEV {
-        [XmlElement("insert")]
-        public string Insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospOptDischargesEV {
         [XmlElement("typeofcircumstance")]
         public string TypeOfCircumstance { get; set; }
         [XmlElement("totalpatientsvictims")]
         public string TotalPatientVictims { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
 
     /// <summary>
     /// This type carries no insert, record or hfhudcode elements, unlike most sections, and maps
     /// only the death counts and year.
     /// </summary>
-    public class HospitalOperationsDeaths {
+    public partial class HospitalOperationsDeaths {
         [XmlElement("fetaldeaths20")]
         public string FetalDeaths20 { get; set; }
         [XmlElement("totaldeath24")]
         public string TotalDeath24 { get; set; }
         [XmlElement("totaldeath48")]
         public string TotalDeath48 { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// One row per condition, with cases and deaths split by sex and totals given separately. No
     /// sum is computed here.
     /// </summary>
-    public class HospitalOperationsMortalityDeaths {
-        [XmlElement("insert")]
-        public string Insert { get; set; }
-        [XmlElement("record")]
-        public string Record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string HfHudCode { get; set; }
+    public partial class HospitalOperationsMortalityDeaths {
         /// <summary>
         /// The element name uses camel case, unlike most elements in these types.
         /// </summary>
@@ -238,15 +158,13 @@ namespace AlveRa.Models
         public string FemaleNumberOfDeaths { get; set; }
         [XmlElement("totalnumberofdeaths")]
         public string TotalNumberOfDeaths { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
 
     /// <summary>
     /// Infection counts by patient group. Each field maps to one fixed element name, so a name in
     /// the reply that differs in any character leaves that field null.
     /// </summary>
-    public class HospitalOperationsHAI {
+    public partial class HospitalOperationsHAI {
         [XmlElement("adultmaleurinarytractinfection")]
         public string AdultMaleUrinaryTractInfection { get; set; }
         [XmlElement("adultmaleprostateabscess")]
@@ -300,20 +218,12 @@ namespace AlveRa.Models
         public string BacillaryIntestinalInfections { get; set; }
         [XmlElement("diarrhea")]
         public string Diarrhea { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
     
     /// <summary>
     /// Major operation row. Lower-case property names here do not affect the XML mapping.
     /// </summary>
-    public class HospitalOperationsMajorOpt {
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string hfhudcode { get; set; }
+    public partial class HospitalOperationsMajorOpt {
         [XmlElement("majoroperationsgroup")]
         public string Majoroperationsgroup { get; set; }
         [XmlElement("id")]
@@ -325,20 +235,12 @@ namespace AlveRa.Models
         /// </summary>
         [XmlElement("total")]
         public string Total { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
 
     /// <summary>
     /// Minor operation row, shaped like the major one.
     /// </summary>
-    public class HospitalOperationsMinorOpt {
-        [XmlElement("insert")]
-        public string insert { get; set; }
-        [XmlElement("record")]
-        public string record { get; set; }
-        [XmlElement("hfhudcode")]
-        public string hfhudcode { get; set; }
+    public partial class HospitalOperationsMinorOpt {
         [XmlElement("minoroperationsgroup")]
         public string Minoroperationsgroup { get; set; }
         [XmlElement("id")]
@@ -347,7 +249,5 @@ namespace AlveRa.Models
         public string Minoroperations { get; set; }
         [XmlElement("total")]
         public string total { get; set; }
-        [XmlElement("reportingyear")]
-        public string ReportingYear { get; set; }
     }
 }
