@@ -428,10 +428,9 @@ namespace AlveRa.Implementations
             try
             {
                 string output;
-                // Demo mode here returns the stub named for HospOptDischargesSpecialtyOthers.
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialtyOthers.xml");
+                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesMorbidity.xml");
                     output = myTest;
                 }
                 else
@@ -484,8 +483,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    // Demo mode here returns the stub named for HospOptDischargesSpecialtyOthers.
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialtyOthers.xml");
+                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesNumberDeliveries.xml");
                     output = myTest;
                 }
                 else
@@ -960,8 +958,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    // Demo mode here returns the stub named for HospDischargesSpecialtyOthers.
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialtyOthers.xml");
+                    var myTest = System.IO.File.ReadAllText(@"Stub\StaffingPatternOthers.xml");
                     output = myTest;
                 }
                 else
