@@ -61,7 +61,38 @@ namespace AlveRa.Implementations
 
         public Models.Ohsrs AuthenticationTest(string pUserName, string pPassword)
         {
-            throw new System.NotImplementedException();
+            if (_token != DEFAULT_TOKEN)
+                throw new Helper.InvalidTokenException(string.Format("Invalid token {0}", _token));
+
+            try
+            {
+                string output;
+
+                if (_isDemo)
+                {
+                    var myTest = System.IO.File.ReadAllText(@"Stub\AuthenticationTest.xml");
+                    output = myTest;
+                }
+                else
+                {
+                    // The WCF client reads its endpoint from the host's config, so it is created
+                    // here, where it is used.
+                    using (var client = new DohNehehrsvService.Online_Health_Facility_Statistical_Report_SystemPortTypeClient())
+                    {
+                        output = client.authenticationTest(pUserName, pPassword);
+                    }
+                }
+
+                Helper.Logger.Instance.Information("AuthenticationTest", Helper.LoggerAction.RESPONSE.ToString(), output);
+
+                Models.Ohsrs response = Helper.XmlConvert.DeserializeObject<Models.Ohsrs>(output);
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                throw ex.InnerException?.InnerException ?? ex.InnerException ?? ex;
+            }
         }
 
 
@@ -1110,7 +1141,40 @@ namespace AlveRa.Implementations
           string pregcode, string pprovcode, string pctymuncode, string pbgycode, string pfhudtelno1, string pfhudtelno2,
           string pfhudfaxno, string pfhudemail, string pheadlname, string pheadfname, string pheadmname, string paccessKey)
         {
-            throw new NotImplementedException();
+            if (_token != DEFAULT_TOKEN)
+                throw new Helper.InvalidTokenException(string.Format("Invalid token {0}", _token));
+
+            try
+            {
+                string output;
+
+                if (_isDemo)
+                {
+                    var myTest = System.IO.File.ReadAllText(@"Stub\CreateNEHEHRSVaccount.xml");
+                    output = myTest;
+                }
+                else
+                {
+                    // The WCF client reads its endpoint from the host's config, so it is created
+                    // here, where it is used.
+                    using (var client = new DohNehehrsvService.Online_Health_Facility_Statistical_Report_SystemPortTypeClient())
+                    {
+                        output = client.createNEHEHRSVaccount(phfhudcode, phfhudname, pfhudaddress,
+                            pregcode, pprovcode, pctymuncode, pbgycode, pfhudtelno1, pfhudtelno2,
+                            pfhudfaxno, pfhudemail, pheadlname, pheadfname, pheadmname, paccessKey);
+                    }
+                }
+
+                Helper.Logger.Instance.Information("CreateNEHEHRSVaccount", Helper.LoggerAction.RESPONSE.ToString(), output);
+
+                Models.Ohsrs response = Helper.XmlConvert.DeserializeObject<Models.Ohsrs>(output);
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                throw ex.InnerException?.InnerException ?? ex.InnerException ?? ex;
+            }
         }
     }
 }
