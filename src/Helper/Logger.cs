@@ -9,7 +9,7 @@ namespace AlveRa.Helper
     }
 
     /// <summary>
-    /// Appends one line a message to AlveRa.log in the folder of the running program.
+    /// Appends one line per message to AlveRa.log in the folder of the running program.
     /// </summary>
     public sealed class Logger
     {
