@@ -1,4 +1,3 @@
-using System.Xml.Linq;
 using AlveRa.Contract;
 using AlveRa.Models;
 using Xunit;

@@ -49,11 +49,11 @@ namespace AlveRa.Tests
         /// The reply's section of the report call named method (the ResponseValue property of the
         /// same name), as the XML its Models class maps; null when the reply has none.
         /// </summary>
-        public static XElement Section(Ohsrs reply, string method, int row = 0)
+        public static XElement Section(Ohsrs reply, string method)
         {
             object section = typeof(ResponseValue).GetProperty(method).GetValue(reply.ResponseValue);
             if (section is System.Collections.IList list)
-                section = list.Count > row ? list[row] : null;
+                section = list.Count > 0 ? list[0] : null;
             if (section == null)
                 return null;
             var writer = new StringWriter();
