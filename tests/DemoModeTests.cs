@@ -31,7 +31,7 @@ namespace AlveRa.Tests
         [InlineData("HospOptDischargesMorbidity", "icd10desc")]
         [InlineData("HospOptDischargesNumberDeliveries", "totalifdelivery")]
         [InlineData("StaffingPatternOthers", "parent")]
-        public void CallsThatSharedAnotherFileNowReadTheirOwn(string method, string field)
+        public void DischargeAndStaffingCallsReadTheirOwnFile(string method, string field)
         {
             XElement section = DemoSection(method);
 
