@@ -70,8 +70,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\AuthenticationTest.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\AuthenticationTest.xml");
                 }
                 else
                 {
@@ -116,8 +115,7 @@ namespace AlveRa.Implementations
                     // The relative path is resolved against the process's current working
                     // directory, not the assembly folder. A missing stub throws an IO exception,
                     // which the catch below passes on.
-                    var myTest = System.IO.File.ReadAllText(@"Stub\SubmittedReports.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\SubmittedReports.xml");
                 }
                 else
                 {
@@ -167,8 +165,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\GenClassification.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\GenClassification.xml");
                 }
                 else
                 {
@@ -213,8 +210,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\GenQualityMgmt.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\GenQualityMgmt.xml");
                 }
                 else
                 {
@@ -255,8 +251,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\GenBedCapacity.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\GenBedCapacity.xml");
                 }
                 else
                 {
@@ -298,8 +293,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospSummaryOfPatients.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospSummaryOfPatients.xml");
                 }
                 else
                 {
@@ -353,8 +347,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialty.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialty.xml");
                 }
                 else
                 {
@@ -407,8 +400,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialtyOthers.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesSpecialtyOthers.xml");
                 }
                 else
                 {
@@ -461,8 +453,7 @@ namespace AlveRa.Implementations
                 string output;
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesMorbidity.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesMorbidity.xml");
                 }
                 else
                 {
@@ -514,8 +505,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesNumberDeliveries.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesNumberDeliveries.xml");
                 }
                 else
                 {
@@ -553,8 +543,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesOPV.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesOPV.xml");
                 }
                 else
                 {
@@ -590,8 +579,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesOPD.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesOPD.xml");
                 }
                 else
                 {
@@ -627,8 +615,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesER.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesER.xml");
                 }
                 else
                 {
@@ -663,8 +650,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesTesting.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesTesting.xml");
                 }
                 else
                 {
@@ -700,8 +686,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospDischargesEV.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospDischargesEV.xml");
                 }
                 else
                 {
@@ -743,8 +728,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospitalOperationsDeaths.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospitalOperationsDeaths.xml");
                 }
                 else
                 {
@@ -791,8 +775,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMortalityDeaths.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMortalityDeaths.xml");
                 }
                 else
                 {
@@ -832,8 +815,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospitalOperationsHAI.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospitalOperationsHAI.xml");
                 }
                 else
                 {
@@ -871,8 +853,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMajorOpt.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMajorOpt.xml");
                 }
                 else
                 {
@@ -908,8 +889,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMinorOpt.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\HospitalOperationsMinorOpt.xml");
                 }
                 else
                 {
@@ -948,8 +928,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\StaffingPattern.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\StaffingPattern.xml");
                 }
                 else
                 {
@@ -989,8 +968,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\StaffingPatternOthers.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\StaffingPatternOthers.xml");
                 }
                 else
                 {
@@ -1031,8 +1009,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\Expenses.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\Expenses.xml");
                 }
                 else
                 {
@@ -1075,8 +1052,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\Revenues.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\Revenues.xml");
                 }
                 else
                 {
@@ -1115,8 +1091,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\SubmittedReports.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\SubmittedReports.xml");
                 }
                 else
                 {
@@ -1150,8 +1125,7 @@ namespace AlveRa.Implementations
 
                 if (_isDemo)
                 {
-                    var myTest = System.IO.File.ReadAllText(@"Stub\CreateNEHEHRSVaccount.xml");
-                    output = myTest;
+                    output = System.IO.File.ReadAllText(@"Stub\CreateNEHEHRSVaccount.xml");
                 }
                 else
                 {
