@@ -120,8 +120,8 @@ namespace AlveRa.Models
     }
 
     /// <summary>
-    /// This type carries no insert, record or hfhudcode elements, unlike most sections, and maps
-    /// only the death counts and year.
+    /// The further death counts. Insert, record, hfhudcode and the year are mapped in the other
+    /// part of this class, in HospitalOperationsDeaths.cs.
     /// </summary>
     public partial class HospitalOperationsDeaths {
         [XmlElement("fetaldeaths20")]
